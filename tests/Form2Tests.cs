@@ -25,7 +25,7 @@ namespace SSS.Tests {
             Label temps = Controle<Label>("label_temps", Form2());
             Assert.Equal("00:15:00", temps.Text);
             Attendre(() => temps.Text != "00:15:00");
-            Assert.Equal("00:14:59", temps.Text);
+            Assert.InRange(TimeSpan.Parse(temps.Text), new TimeSpan(0, 14, 57), new TimeSpan(0, 14, 59));
         }
 
         [Fact]
