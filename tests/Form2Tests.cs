@@ -4,9 +4,13 @@ using Xunit;
 
 namespace SSS.Tests {
     public class Form2Tests : Fenetres {
-        void Lancer(int action, bool forcer) {
-            Taper("text_second", "01");
+        void Une_seconde() {
             Taper("text_minute", "00");
+            Taper("text_second", "01");
+        }
+
+        void Lancer(int action, bool forcer) {
+            Une_seconde();
             Controle<ComboBox>("combo_action").SelectedIndex = action;
             Controle<CheckBox>("check_forcer").Checked = forcer;
             Controle<Button>("button_shutdown").PerformClick();
@@ -44,8 +48,7 @@ namespace SSS.Tests {
         [Fact]
         public void Fermer_Form2_reaffiche_Form1_sans_action() {
             Demarrer();
-            Taper("text_minute", "00");
-            Taper("text_second", "01");
+            Une_seconde();
             Controle<Button>("button_shutdown").PerformClick();
             Controle<Button>("button_annuler", Form2()).PerformClick();
             Assert.True(form1.Visible);
