@@ -85,8 +85,12 @@ namespace WindowsFormsApplication1 {
 
         private void text_heure_TextChanged(object sender, EventArgs e) {
             if (text_heure.Text != "") {
-                // MaxLength is 2 and KeyPress admits only digits, so the text is at most two
-                // digits; the upper clamp is the one that matters here.
+                // KeyPress admits only digits, but a paste skips it: a text that is not a number
+                // is set back to "00" before the clamps read it.
+                int valeur;
+                if (!int.TryParse(text_heure.Text, out valeur)) {
+                    text_heure.Text = "00";
+                }
                 if (Convert.ToInt32(text_heure.Text) > 23) {
                     text_heure.Text = "23";
                     this.text_heure.SelectionStart = this.text_heure.Text.Length;
@@ -104,12 +108,12 @@ namespace WindowsFormsApplication1 {
 
         private void text_heure_Leave(object sender, EventArgs e) {
             /**
-            * Si il manque un chiffre on ajoute un 0 , ex = 1 alors 01
+            * Si il manque des chiffres on ajoute des 0 , ex = 1 alors 01, vide alors 00
             */
             if (text_heure.Text.Length < 2) {
                 // Padding on leave keeps each field at two digits, so the joined time stays eight
                 // characters and reloads through the length check.
-                text_heure.Text = "0" + text_heure.Text;
+                text_heure.Text = text_heure.Text.PadLeft(2, '0');
             }
         }
         /**
@@ -121,6 +125,10 @@ namespace WindowsFormsApplication1 {
 
         private void text_minute_TextChanged(object sender, EventArgs e) {
             if (text_minute.Text != "") {
+                int valeur;
+                if (!int.TryParse(text_minute.Text, out valeur)) {
+                    text_minute.Text = "00";
+                }
                 if (Convert.ToInt32(text_minute.Text) > 59) {
                     text_minute.Text = "59";
                     this.text_minute.SelectionStart = this.text_minute.Text.Length;
@@ -136,10 +144,10 @@ namespace WindowsFormsApplication1 {
 
         private void text_minute_Leave(object sender, EventArgs e) {
             /**
-            * Si il manque un chiffre on ajoute un 0 , ex = 1 alors 01
+            * Si il manque des chiffres on ajoute des 0 , ex = 1 alors 01, vide alors 00
             */
             if (text_minute.Text.Length < 2) {
-                text_minute.Text = "0" + text_minute.Text;
+                text_minute.Text = text_minute.Text.PadLeft(2, '0');
             }
         }
 
@@ -160,15 +168,19 @@ namespace WindowsFormsApplication1 {
 
         private void text_second_Leave(object sender, EventArgs e) {
             /**
-            * Si il manque un chiffre on ajoute un 0 , ex = 1 alors 01
+            * Si il manque des chiffres on ajoute des 0 , ex = 1 alors 01, vide alors 00
             */
             if (text_second.Text.Length < 2) {
-                text_second.Text = "0" + text_second.Text;
+                text_second.Text = text_second.Text.PadLeft(2, '0');
             }
         }
 
         private void text_second_TextChanged(object sender, EventArgs e) {
             if (text_second.Text != "") {
+                int valeur;
+                if (!int.TryParse(text_second.Text, out valeur)) {
+                    text_second.Text = "00";
+                }
                 if (Convert.ToInt32(text_second.Text) > 59) {
                     text_second.Text = "59";
                     this.text_second.SelectionStart = this.text_second.Text.Length;

@@ -34,6 +34,9 @@ namespace SSS.Tests {
             Assert.Equal("22", Controle<TextBox>("text_heure").Text);
             Taper("text_minute", "75");
             Assert.Equal("59", Controle<TextBox>("text_minute").Text);
+            Controle<TextBox>("text_minute").SelectAll();
+            Controle<TextBox>("text_minute").Paste("ab");
+            Assert.Equal("00", Controle<TextBox>("text_minute").Text);
             Taper("text_second", "7");
             Controle<TextBox>("text_heure").Focus();
             Assert.Equal("07", Controle<TextBox>("text_second").Text);

@@ -20,11 +20,11 @@ namespace SSS.Tests {
         [Fact]
         public void Minuterie_affiche_le_temps_restant_qui_descend() {
             Demarrer();
-            // un champ vidé devient "0" en le quittant : "0:15:00" reste une durée valable
+            // un champ vidé devient "00" en le quittant
             Taper("text_heure", "");
             Controle<TextBox>("text_heure").Text = "";
             Controle<TextBox>("text_minute").Focus();
-            Assert.Equal("0", Controle<TextBox>("text_heure").Text);
+            Assert.Equal("00", Controle<TextBox>("text_heure").Text);
             Controle<Button>("button_shutdown").PerformClick();
             Label temps = Controle<Label>("label_temps", Form2());
             Assert.Equal("00:15:00", temps.Text);
