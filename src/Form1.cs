@@ -18,8 +18,8 @@ namespace WindowsFormsApplication1 {
         public static string ligne5 = "0";
         public static string ligne6 = "0";
 
-        public string patch = Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\So Smooth Shutdown";
-        public string patch_file = Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\So Smooth Shutdown\\config";
+        public string chemin_dossier = Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\So Smooth Shutdown";
+        public string chemin_fichier = Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\So Smooth Shutdown\\config";
 
         public Form1() {
             InitializeComponent();
@@ -42,7 +42,7 @@ namespace WindowsFormsApplication1 {
             }          
 
             //Si le fichier de config existe
-            if (File.Exists(patch_file)) {
+            if (File.Exists(chemin_fichier)) {
 
                 //on lance la fonction lecture fichier        
                 lecture_fichier();
@@ -57,14 +57,14 @@ namespace WindowsFormsApplication1 {
         private void start_continuer_Click(object sender, EventArgs e) {
             //création du dossier
 
-            DirectoryInfo di = Directory.CreateDirectory(patch);
+            DirectoryInfo di = Directory.CreateDirectory(chemin_dossier);
 
             // The file is rewritten from the static fields as they stand, then reread so the form
             // shows exactly what was saved.
             string chaine_fichier = ligne1 + "\r\n" + ligne2 + "\r\n" + ligne3 + "\r\n" + ligne4 + "\r\n" + ligne5 + "\r\n" + ligne6;
             //On sauvegarde
 
-            StreamWriter myFile = new StreamWriter(patch_file);
+            StreamWriter myFile = new StreamWriter(chemin_fichier);
             myFile.WriteLine(chaine_fichier);
             myFile.Close();
 
@@ -202,7 +202,7 @@ namespace WindowsFormsApplication1 {
             // The settings file holds one value per line, read in order: line 1 picks countdown or
             // clock, line 2 the countdown, line 3 the clock time, line 4 the action index, line 5
             // force, line 6 command mode. Lines past the sixth are ignored.
-            StreamReader file = new StreamReader(patch_file);
+            StreamReader file = new StreamReader(chemin_fichier);
             while ((line = file.ReadLine()) != null) {
                 counter++;
                 switch (counter) {
@@ -297,7 +297,7 @@ namespace WindowsFormsApplication1 {
             * ligne5 : forcer l'eteignage (bool) en 1 ou 0
             * ligne6 : passer par une commande windows plutot que par l api
             */
-            DirectoryInfo di = Directory.CreateDirectory(patch);
+            DirectoryInfo di = Directory.CreateDirectory(chemin_dossier);
             //on met à jour les champs :
             /**
             * Gestion use case 1 ou 2 ligne 1 1 = minuteur 2 = horloge et ligne 2 ou 3
@@ -345,7 +345,7 @@ namespace WindowsFormsApplication1 {
 
             //On sauvegarde
 
-            StreamWriter myFile = new StreamWriter(patch_file);
+            StreamWriter myFile = new StreamWriter(chemin_fichier);
             myFile.WriteLine(chaine_fichier);
             myFile.Close();
 

@@ -23,8 +23,8 @@ namespace SSS.Tests {
             Form1.ligne4 = "1";
             Form1.ligne5 = "0";
             Form1.ligne6 = "0";
-            if (File.Exists(form1.patch_file)) {
-                File.Delete(form1.patch_file);
+            if (File.Exists(form1.chemin_fichier)) {
+                File.Delete(form1.chemin_fichier);
             }
             Environment.SetEnvironmentVariable("SSS_STUB_LOG", journal);
         }
@@ -37,8 +37,8 @@ namespace SSS.Tests {
 
         protected void Demarrer(string fichier = null) {
             if (fichier != null) {
-                Directory.CreateDirectory(form1.patch);
-                File.WriteAllText(form1.patch_file, fichier);
+                Directory.CreateDirectory(form1.chemin_dossier);
+                File.WriteAllText(form1.chemin_fichier, fichier);
             }
             form1.Show();
             Attendre(() => form1.Visible);

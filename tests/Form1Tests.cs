@@ -80,7 +80,7 @@ namespace SSS.Tests {
             Controle<ComboBox>("combo_action").SelectedIndex = 2;
             Controle<CheckBox>("check_forcer").Checked = true;
             Controle<Button>("button_shutdown").PerformClick();
-            Assert.Equal(new[] { "2", "00:15:00", "12:30:00", "2", "1", "0" }, File.ReadAllLines(form1.patch_file));
+            Assert.Equal(new[] { "2", "00:15:00", "12:30:00", "2", "1", "0" }, File.ReadAllLines(form1.chemin_fichier));
             Assert.False(form1.Visible);
             Assert.True(Form2().Visible);
         }
