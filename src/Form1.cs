@@ -57,7 +57,7 @@ namespace WindowsFormsApplication1 {
         private void start_continuer_Click(object sender, EventArgs e) {
             //création du dossier
 
-            DirectoryInfo di = Directory.CreateDirectory(chemin_dossier);
+            Directory.CreateDirectory(chemin_dossier);
 
             // The file is rewritten from the static fields as they stand, then reread so the form
             // shows exactly what was saved.
@@ -297,7 +297,7 @@ namespace WindowsFormsApplication1 {
             * ligne5 : forcer l'eteignage (bool) en 1 ou 0
             * ligne6 : passer par une commande windows plutot que par l api
             */
-            DirectoryInfo di = Directory.CreateDirectory(chemin_dossier);
+            Directory.CreateDirectory(chemin_dossier);
             //on met à jour les champs :
             /**
             * Gestion use case 1 ou 2 ligne 1 1 = minuteur 2 = horloge et ligne 2 ou 3
